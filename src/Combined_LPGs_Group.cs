@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty marker component with no fields or methods; it only tags a GameObject.
+/// </summary>
+public class Combined_LPGs_Group : MonoBehaviour {
+}

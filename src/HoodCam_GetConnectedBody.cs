@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty marker component with no fields or methods; it only tags a GameObject.
+/// </summary>
+public class HoodCam_GetConnectedBody : MonoBehaviour {
+
+}

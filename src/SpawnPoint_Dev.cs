@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using UnityEngine;
+
+/// <summary>
+/// Runs in edit mode too, so any behaviour added here also executes in the editor without entering
+/// Play mode.
+/// </summary>
+[ExecuteInEditMode]
+
+public class SpawnPoint_Dev : MonoBehaviour
+{
+}
