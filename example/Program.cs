@@ -1,5 +1,6 @@
 // The start: plays the engine's part for a small scene, then presses the keys named on standard input.
 using System;
+using System.Linq;
 using UnityEngine;
 
 new GameObject("Main Camera").AddComponent<Fullscreen>();
@@ -14,7 +15,9 @@ string line;
 while ((line = Console.ReadLine()) != null)
 {
 	line = line.Trim();
-	Engine.RunFrame(1f / frameRate, Enum.TryParse(line, true, out KeyCode key) ? new[] { key } : new KeyCode[0]);
+	// Only a key's name presses it: a number such as 1 is no key's name.
+	bool namesKey = Enum.GetNames<KeyCode>().Contains(line, StringComparer.OrdinalIgnoreCase);
+	Engine.RunFrame(1f / frameRate, namesKey ? new[] { Enum.Parse<KeyCode>(line, true) } : new KeyCode[0]);
 	for (int i = 0; i < frameRate; i++)
 		Engine.RunFrame(1f / frameRate);
 	Console.WriteLine($"{(line == "" ? "-" : line)}: {(Screen.fullScreen ? "fullscreen" : "windowed")} {Screen.width}x{Screen.height}");
