@@ -17,7 +17,7 @@ public class Fullscreen : MonoBehaviour
 	private void Awake()
 	{
 		// In the Windows editor the state starts as windowed; in WebGL it follows the browser, and
-		// other platforms keep the default false.
+		// other platforms follow the screen they were launched in.
 		switch (Application.platform)
 		{
 			case RuntimePlatform.WindowsEditor:
@@ -25,6 +25,7 @@ public class Fullscreen : MonoBehaviour
 
 				break;
 			case RuntimePlatform.WebGLPlayer:
+			default:
 				isFullScreenNow = Screen.fullScreen;
 
 				break;

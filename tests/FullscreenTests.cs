@@ -57,5 +57,15 @@ public class FullscreenTests
 		Assert.False(web.IsFullScreen());
 		Object.DestroyImmediate(web, true);
 		Application.platform = RuntimePlatform.LinuxPlayer;
+
+		// Launched in fullscreen, the first L goes back to the saved window size.
+		Screen.SetResolution(1920, 1080, true);
+		var launched = new GameObject("Main Camera").AddComponent<Fullscreen>();
+		Engine.RunFrame(frame);
+		Engine.RunFrame(frame, KeyCode.L);
+		Engine.RunFrame(0.5f);
+		AssertScreen(false, 1024, 768);
+		Assert.Equal(1024, PlayerPrefs.GetInt("window_ScreenWidth"));
+		Object.DestroyImmediate(launched, true);
 	}
 }
