@@ -6,7 +6,7 @@ using Xunit;
 
 public class FullscreenTests
 {
-	private const float frame = 1f / 60;
+	private static readonly float frame = 1f / GameProperties.Application_TargetFrameRate;
 
 	private static void AssertScreen(bool fullScreen, int width, int height)
 	{
